@@ -152,6 +152,17 @@ namespace Velbevan.Model
 {
     using System;
     
+    public partial class Y_GetPaymentTypes_Products
+    {
+        public string Id { get; set; }
+        public string Name { get; set; }
+        public int newId { get; set; }
+    }
+}
+namespace Velbevan.Model
+{
+    using System;
+    
     public partial class Y_GetRestaurantList
     {
         public string CatalogName { get; set; }
@@ -186,6 +197,17 @@ namespace Velbevan.Model
         public string startDate { get; set; }
         public string endDate { get; set; }
         public int newId { get; set; }
+    }
+}
+namespace Velbevan.Model
+{
+    using System;
+    
+    public partial class Y_Log
+    {
+        public int Id { get; set; }
+        public string Message { get; set; }
+        public Nullable<System.DateTime> DateTime { get; set; }
     }
 }
 namespace Velbevan.Model
