@@ -1,0 +1,21 @@
+-- SQLite schema of the viabase database; the tables and columns that src/Model/viabase.ssdl maps.
+CREATE TABLE Y_GetMenu_Options (Id nvarchar, ProductId nvarchar, Name nvarchar, Price real, Type nvarchar, NewId INTEGER PRIMARY KEY);
+CREATE TABLE Y_GetMenu_Products (Id nvarchar, Name nvarchar, Price real, Title nvarchar, Description nvarchar, NewId INTEGER PRIMARY KEY);
+CREATE TABLE Y_GetMenu_ProductsC (Id nvarchar, Name nvarchar, Price real, Title nvarchar, Description nvarchar, NewId INTEGER PRIMARY KEY, kodu nvarchar);
+CREATE TABLE Y_GetMessageV2_Options (Id nvarchar, Name nvarchar, ProductOrderId nvarchar, newId INTEGER PRIMARY KEY);
+CREATE TABLE Y_GetMessageV2_Orders (Id nvarchar, MessageId nvarchar, RestaurantName nvarchar, RestaurantCatalog nvarchar, RestaurantCategory nvarchar, CustomerName nvarchar, CustomerId nvarchar, CustomerType nvarchar, PaymentNote nvarchar, OrderTotal nvarchar, CustomerPhone nvarchar, City nvarchar, Region nvarchar, Organization nvarchar, Address nvarchar, AddressDescription nvarchar, AddressId nvarchar, PaymentMethodId nvarchar, DeliveryTime nvarchar, ChangeInTotal nvarchar, Currency nvarchar, newId INTEGER PRIMARY KEY, State bit, Succesful bit, rejected bit, bekle bit, username nvarchar, OrderNote nvarchar);
+CREATE TABLE Y_GetMessageV2_Products (OrderId nvarchar, Id nvarchar, Name nvarchar, Price nvarchar, Quantity nvarchar, Options nvarchar, OptionIds nvarchar, OrderIndex nvarchar, ParentIndex nvarchar, PromoParentIndex nvarchar, ProductOptionId nvarchar, newId INTEGER PRIMARY KEY, State bit, Durum nvarchar, zaman datetime, iptalNedeni nvarchar);
+CREATE TABLE Y_GetMessageV2_Promotions (Id nvarchar, DefinitionName nvarchar, ProductOrderId nvarchar, newId INTEGER PRIMARY KEY);
+CREATE TABLE Y_GetPaymentTypes_Products (Id nvarchar, Name nvarchar, newId INTEGER PRIMARY KEY);
+CREATE TABLE Y_GetRestaurantList (CatalogName nvarchar, CategoryName nvarchar, DisplayName nvarchar, newId INTEGER PRIMARY KEY);
+CREATE TABLE Y_GetRestaurantList2 (CatalogName nvarchar, CategoryName nvarchar, DisplayName nvarchar, State bit, Successful bit, newId INTEGER PRIMARY KEY, vale bit);
+CREATE TABLE Y_GetRestaurantPointsAndComments (catalogName nvarchar, categoryName nvarchar, startDate nvarchar, endDate nvarchar, newId INTEGER PRIMARY KEY);
+CREATE TABLE Y_Log (Id INTEGER PRIMARY KEY, Message nvarchar, DateTime datetime);
+CREATE TABLE Y_Login (Id INTEGER PRIMARY KEY, Kullanici_Adi nvarchar, Sifre nvarchar);
+CREATE TABLE Y_Menu_State (Id INTEGER PRIMARY KEY, State bit, Successful bit);
+CREATE TABLE Y_RestaurantState (Id INTEGER PRIMARY KEY, restaurantState nvarchar, restaurantStateDescription nvarchar);
+CREATE TABLE Y_RestaurantStatus (Id INTEGER PRIMARY KEY, StatusName nvarchar, RestaurantName nvarchar, StatusDescription nvarchar);
+CREATE TABLE Y_SetRestaurantServiceTime (Id INTEGER PRIMARY KEY, catalogName nvarchar, categoryName nvarchar, ServiceTime int, State bit);
+CREATE TABLE Y_UpdateOrder (OrderId nvarchar, OrderState nvarchar, OrderReason nvarchar, State bit, newId INTEGER PRIMARY KEY, DateTime datetime, prepareTime nvarchar);
+CREATE TABLE Y_UpdateOrder_State (Id INTEGER PRIMARY KEY, StateName nvarchar, StateDescription nvarchar);
+CREATE TABLE Y_UpdateRestaurantState (catalogName nvarchar, categoryName nvarchar, restaurantState nvarchar, State bit, newId INTEGER PRIMARY KEY, DateTime datetime);
