@@ -41,7 +41,8 @@ public class DataTests
     public void EverySetSavesRowsAndReadsThemBack()
     {
         MakeFreshDatabase();
-        var saved = new List<(object Entity, System.Data.Entity.Core.EntityKey Key)>();
+        var saved = new List<object>();
+        List<System.Data.Entity.Core.EntityKey> keys;
         using (var db = new viabaseEntities())
         {
             foreach (var set in typeof(viabaseEntities).GetProperties().Where(p => p.PropertyType.IsGenericType))
@@ -52,16 +53,16 @@ public class DataTests
                 for (var i = 0; i < properties.Length; i += 2)
                     properties[i].SetValue(entity, SampleValue(properties[i]));
                 db.Set(entity.GetType()).Add(entity);
-                saved.Add((entity, null));
+                saved.Add(entity);
             }
             db.SaveChanges();
             var objects = ((IObjectContextAdapter)db).ObjectContext.ObjectStateManager;
-            saved = saved.Select(s => (s.Entity, objects.GetObjectStateEntry(s.Entity).EntityKey)).ToList();
+            keys = saved.Select(e => objects.GetObjectStateEntry(e).EntityKey).ToList();
         }
         Assert.Equal(20, saved.Count);
         using (var db = new viabaseEntities())
         {
-            foreach (var (entity, key) in saved)
+            foreach (var (entity, key) in saved.Zip(keys))
             {
                 var read = ((IObjectContextAdapter)db).ObjectContext.GetObjectByKey(key);
                 Assert.NotSame(entity, read);
